@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 namespace AutoAtendimento.Apresentacao
 {
-    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.EMPRESAS_FILIAIS")]
     public partial class EMPRESAS_FILIAI : INotifyPropertyChanging, INotifyPropertyChanged
     {
         /// <summary>

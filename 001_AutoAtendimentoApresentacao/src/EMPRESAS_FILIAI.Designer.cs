@@ -6,7 +6,6 @@ namespace AutoAtendimento.Apresentacao {
 	using System.ComponentModel;
 	using System;
     
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.EMPRESAS_FILIAIS")]
 	public partial class EMPRESAS_FILIAI : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TURMAS_ENTRADA_TOLERANCIA", DbType="Int")]

@@ -1484,5 +1484,30 @@ namespace AutoAtendimento.Apresentacao.Utils
             }
             return retorno;
         }
+        /// <summary>
+        /// Sends one face template to the API. Returns true only for HTTP 200.
+        /// </summary>
+        public bool GravarFacialApi(int Id, int tipo, byte[] FACE_TEMPLATE, int ENGINE_FACIAL)
+        {
+            bool retorno = false;
+            try
+            {
+                string authorization = frmPai.ID_DALRIRA;
+                var client = new RestClient(frmPai.UrlApi + "/api/v1/gravarFacial");
+                var request = new RestRequest(Method.POST);
+                request.AddHeader("authorization", authorization);
+                request.AddJsonBody(new { chave = authorization, Id, tipo, FACE_TEMPLATE = Convert.ToBase64String(FACE_TEMPLATE), ENGINE_FACIAL, ID_FILIAL = IdFilial });
+                var response = client.Execute(request);
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                {
+                    retorno = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                frmPai.GravarLog("erro ao cadastrar facial " + ex.Message);
+            }
+            return retorno;
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace AutoAtendimento.Apresentacao
+{
+    public static class Global
+    {
+        public static FrmConfiguracao formPrincipal;
+    }
+}

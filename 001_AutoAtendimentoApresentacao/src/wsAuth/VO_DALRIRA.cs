@@ -1,0 +1,6 @@
+namespace AutoAtendimento.Apresentacao.wsAuth
+{
+    public partial class VO_DALRIRA
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Net;
+
+namespace AutoAtendimento.Updater
+{
+    public class MyWebClient : WebClient
+    {
+    }
+}
