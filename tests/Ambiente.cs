@@ -32,6 +32,8 @@ namespace AutoAtendimento.Tests
 
         public Ambiente()
         {
+            // As the Updater's Program.Main sets it before its first request (UpdaterTests).
+            ServicePointManager.DefaultConnectionLimit = 10;
             Arquivos = Path.Combine(Pasta, "arquivos");
             string origem = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(origem, "stubs", "Servidor", "arquivos"))) origem = Path.GetDirectoryName(origem);
