@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading;
+using AutoAtendimento.Apresentacao;
+using AutoAtendimento.Apresentacao.Utils;
 using Xunit;
 
 namespace AutoAtendimento.Tests
@@ -52,6 +54,21 @@ namespace AutoAtendimento.Tests
             Assert.Contains("Treino A Hipertrofia", texto);
             Assert.Contains("Supino reto", texto);
             Assert.Contains("Agachamento", texto);
+        }
+
+        [Fact]
+        public void Serie_inexistente_ou_servidor_parado_nao_imprime()
+        {
+            string[] antes = Pdfs();
+            Assert.False((bool)ambiente.Chamar(HttpMethod.Put, "api/Impressao?id=99&idFilial=1"));
+
+            var frm = new FrmConfiguracao { UrlApi = "http://127.0.0.1:1", FL_CONSULTA_API_AUTO_ATENDIMENTO = true, UtilizaImpressora = true };
+            var dao = new DAO(123, "", 1, frm);
+            Assert.Equal(0, dao.TreinoEvoNovo(7).Rows.Count);
+            Assert.Equal(0, dao.DadosSerie(7, 1).Rows.Count);
+            Assert.False(frm.ImprimeTreino(7, 1));
+            Thread.Sleep(2000);
+            Assert.Empty(Pdfs().Except(antes));
         }
 
         [Fact]

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using AutoAtendimento.Apresentacao;
 using AutoAtendimento.Apresentacao.Utils;
 using AutoAtendimento.Apresentacao.ViewModels;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AutoAtendimento.Tests
@@ -46,6 +48,75 @@ namespace AutoAtendimento.Tests
             string log = File.ReadAllText(Path.Combine(Application.StartupPath, "Log.txt"));
             Assert.Contains("Iniciando AutoAtendimento", log);
             Assert.Contains("Total de Biometrias: 3", log);
+        }
+
+        private static FrmConfiguracao ComServidor()
+        {
+            return new FrmConfiguracao { UrlApi = "http://127.0.0.1:" + Ambiente.Porta, FL_CONSULTA_API_AUTO_ATENDIMENTO = true, ID_DALRIRA = "123", sIdDALRIRA = "123", DataAbertura = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") };
+        }
+
+        private void RemoverBiometria(int id)
+        {
+            var dados = ambiente.Dados();
+            dados["biometrias"].First(p => (int)p["ID_BIOMETRIA"] == id).Remove();
+            ambiente.GravarDados(dados);
+        }
+
+        [Fact]
+        public void Campos_nulos_da_API_nao_interrompem_a_carga()
+        {
+            var dados = ambiente.Dados();
+            var nula = Ambiente.Biometria(40, "dedo nulo", 21);
+            nula["ID_ENGINE"] = null;
+            nula["TAMANHO"] = null;
+            ((JArray)dados["biometrias"]).Add(nula);
+            ambiente.GravarDados(dados);
+            try
+            {
+                var biometrias = new List<Biometrias>();
+                new DAO(123, "", 1, ComServidor()).CarregarTemplatesBiometria(ref biometrias, 1);
+                Assert.Equal(1, biometrias.Single(p => p.ID_BIOMETRIA == 40).ID_ENGINE);
+                Assert.Contains(biometrias, p => p.ID_BIOMETRIA == 1);
+            }
+            finally
+            {
+                RemoverBiometria(40);
+            }
+        }
+
+        [Fact]
+        public void Exclusao_feita_com_o_servidor_fora_do_ar_e_vista_quando_ele_volta()
+        {
+            var dados = ambiente.Dados();
+            ((JArray)dados["biometrias"]).Add(Ambiente.Biometria(60, "dedo excluido", 22));
+            ambiente.GravarDados(dados);
+            try
+            {
+                FrmConfiguracao frm = ComServidor();
+                var dao = new DAO(123, "", 1, frm);
+                var biometrias = new List<Biometrias>();
+                dao.CarregarTemplatesBiometria(ref biometrias, 1);
+                Assert.Contains(biometrias, p => p.ID_BIOMETRIA == 60);
+
+                // Deleted while the program can't reach the server; the marks have whole seconds.
+                Thread.Sleep(1100);
+                dados = ambiente.Dados();
+                var excluida = dados["biometrias"].First(p => (int)p["ID_BIOMETRIA"] == 60);
+                excluida["FL_EXCLUIDO"] = true;
+                excluida["DATA_ALTERACAO"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                ambiente.GravarDados(dados);
+                Thread.Sleep(1100);
+                string url = frm.UrlApi;
+                frm.UrlApi = "http://127.0.0.1:1";
+                dao.ComplementaTemplatesBiometria(ref biometrias, System.DateTime.Now);
+                frm.UrlApi = url;
+                dao.ComplementaTemplatesBiometria(ref biometrias, System.DateTime.Now);
+                Assert.DoesNotContain(biometrias, p => p.ID_BIOMETRIA == 60);
+            }
+            finally
+            {
+                RemoverBiometria(60);
+            }
         }
 
         [Fact]

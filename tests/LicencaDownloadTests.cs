@@ -32,6 +32,20 @@ namespace AutoAtendimento.Tests
             return null;
         }
 
+        /// <summary>The text of the message box that opens, which it then closes.</summary>
+        private string Mensagem()
+        {
+            Form mensagem = Aberto("MessageBoxForm");
+            Assert.NotNull(mensagem);
+            string texto = null;
+            ambiente.NaJanela(() =>
+            {
+                texto = (string)mensagem.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mensagem);
+                mensagem.Close();
+            });
+            return texto;
+        }
+
         private void EsperarFechar(Form form)
         {
             for (int i = 0; i < 300 && !form.IsDisposed && form.Visible; i++) Thread.Sleep(100);
@@ -41,15 +55,7 @@ namespace AutoAtendimento.Tests
         public void Botao_de_licenca_avisa_que_nao_ha_licenca()
         {
             ambiente.Form.BeginInvoke((MethodInvoker)(() => ((Button)ambiente.Form.Controls.Find("btnLicenca", true)[0]).PerformClick()));
-            Form mensagem = Aberto("MessageBoxForm");
-            Assert.NotNull(mensagem);
-            string texto = null;
-            ambiente.NaJanela(() =>
-            {
-                texto = (string)mensagem.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mensagem);
-                mensagem.Close();
-            });
-            Assert.Equal("Nenhum licença disponível para utilização", texto);
+            Assert.Equal("Nenhum licença disponível para utilização", Mensagem());
             Assert.Empty(Directory.GetFiles(ambiente.PastaPrograma, "*.lic"));
         }
 
@@ -91,14 +97,55 @@ namespace AutoAtendimento.Tests
         }
 
         [Fact]
+        public void Download_facial_com_os_arquivos_ja_baixados_extrai_e_fecha()
+        {
+            string pasta = ambiente.PastaPrograma;
+            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            string origem = Path.Combine(ambiente.Arquivos, "downloads.example", "ControleAcesso");
+            File.Copy(Path.Combine(origem, "Data.zip"), Path.Combine(pasta, "Data.zip"), true);
+            File.Copy(Path.Combine(origem, "Dll.zip"), Path.Combine(pasta, "DLL.zip"), true);
+            File.WriteAllText(Path.Combine(pasta, "InstaladorGriaule2009.exe"), "instalador");
+
+            ambiente.Form.BeginInvoke((MethodInvoker)(() => new Download(ambiente.Form, "Facial").ShowDialog()));
+            EsperarFechar(Aberto("Download"));
+            Assert.True(File.Exists(Path.Combine(pasta, "Data", "leiame.txt")));
+            Assert.True(File.Exists(Path.Combine(pasta, "DLL", "leiame.txt")));
+        }
+
+        [Fact]
+        public void Download_facial_de_zip_corrompido_avisa_e_fecha()
+        {
+            string pasta = ambiente.PastaPrograma;
+            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
+            string servido = Path.Combine(ambiente.Arquivos, "downloads.example", "ControleAcesso", "Data.zip");
+            byte[] original = File.ReadAllBytes(servido);
+            File.WriteAllText(servido, "isto não é um zip");
+            try
+            {
+                ambiente.Form.BeginInvoke((MethodInvoker)(() => new Download(ambiente.Form, "Facial").ShowDialog()));
+                Form download = Aberto("Download");
+                Assert.StartsWith("Erro ao extrair arquivo", Mensagem());
+                EsperarFechar(download);
+                Assert.True(download.IsDisposed || !download.Visible);
+                Assert.False(Directory.Exists(Path.Combine(pasta, "Data")));
+                Assert.False(File.Exists(Path.Combine(pasta, "DLL.zip")));
+            }
+            finally
+            {
+                File.WriteAllBytes(servido, original);
+            }
+        }
+
+        [Fact]
         public void Download_griaule_executa_o_instalador_e_copia_o_acordo()
         {
-            // The agreement is copied from the working folder, which is the program's folder when
-            // the program runs; here the tests' own folder holds the file shipped with it.
+            // The agreement shipped beside the program is copied to C:\ProgramData\Griaule, which
+            // under Mono is a folder below the working folder.
             string anterior = Directory.GetCurrentDirectory();
             string drive = Path.Combine(ambiente.Pasta, "griaule");
             Directory.CreateDirectory(Path.Combine(drive, "C:/ProgramData/Griaule"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GrFingerLicenseAgreement.txt"), Path.Combine(drive, "GrFingerLicenseAgreement.txt"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GrFingerLicenseAgreement.txt"), Path.Combine(ambiente.PastaPrograma, "GrFingerLicenseAgreement.txt"), true);
             File.Delete(Path.Combine(ambiente.PastaPrograma, "InstaladorGriaule2009.exe"));
             Directory.SetCurrentDirectory(drive);
             try

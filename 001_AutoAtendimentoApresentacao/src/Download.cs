@@ -65,7 +65,8 @@ namespace AutoAtendimento.Apresentacao
             }
             else
             {
-                ConcluiDownload();
+                // Arquivos já baixados seguem como um download concluído.
+                Completed(this, new AsyncCompletedEventArgs(null, false, null));
             }
         }
         private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
@@ -103,11 +104,11 @@ namespace AutoAtendimento.Apresentacao
                 if (!Directory.Exists("C:\\ProgramData\\Griaule"))
                 {
                     Directory.CreateDirectory("C:\\ProgramData\\Griaule");
-                    File.Copy("./GrFingerLicenseAgreement.txt", "C:\\ProgramData\\Griaule\\GrFingerLicenseAgreement.txt", true);
+                    File.Copy(Application.StartupPath + "\\GrFingerLicenseAgreement.txt", "C:\\ProgramData\\Griaule\\GrFingerLicenseAgreement.txt", true);
                 }
                 else
                 {
-                    File.Copy("./GrFingerLicenseAgreement.txt", "C:\\ProgramData\\Griaule\\GrFingerLicenseAgreement.txt", true);
+                    File.Copy(Application.StartupPath + "\\GrFingerLicenseAgreement.txt", "C:\\ProgramData\\Griaule\\GrFingerLicenseAgreement.txt", true);
                 }
 
                 Close();
@@ -138,8 +139,10 @@ namespace AutoAtendimento.Apresentacao
                         if (!Directory.Exists(DirectoryData))
                         {
 
-                            ExtrairArquivo(location);
-                            DownloadArquivo(Arquivo2, location2);
+                            if (ExtrairArquivo(location))
+                            {
+                                DownloadArquivo(Arquivo2, location2);
+                            }
                         }
                         else
                         {
@@ -155,20 +158,23 @@ namespace AutoAtendimento.Apresentacao
                 }
             }
         }
-        private void ExtrairArquivo(string location)
+        private bool ExtrairArquivo(string location)
         {
             var Path = Application.StartupPath + "\\";
             try
             {
                 System.IO.Compression.ZipFile.ExtractToDirectory(location, Path);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Erro ao extrair arquivo: " + ex.Message);
+                Close();
+                return false;
             }
 
             lblDownloaded.Text = "Extração Concluída";
             (frmPai as FrmConfiguracao).Esperar(2000);
+            return true;
         }
     }
 }

@@ -400,6 +400,11 @@ namespace AutoAtendimento.Apresentacao
                 int layout = objDAOFilial.RetornarLayoutTreino();
                 DataTable dtDados = objDAOFilial.DadosSerie(IdSerie, layout);
                 DataTable dtTreino = objDAOFilial.TreinoEvoNovo(IdSerie);
+                if (dtDados.Rows.Count == 0)
+                {
+                    GravarLog("Série não encontrada: " + IdSerie);
+                    return false;
+                }
                 List<string> linhas = new List<string>();
                 foreach (DataRow dr in dtDados.Rows)
                 {

@@ -47,7 +47,7 @@ namespace AutoAtendimento.Updater
             // 
             this.lblVersaoSV.Location = new System.Drawing.Point(155, 80);
             this.lblVersaoSV.Name = "lblVersaoSV";
-            this.lblVersaoSV.Size = new System.Drawing.Size(47, 15);
+            this.lblVersaoSV.Size = new System.Drawing.Size(100, 15);
             this.lblVersaoSV.TabIndex = 3;
             this.lblVersaoSV.Text = "1.0.0.0";
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.IO;
 using System.Text.RegularExpressions;
 
 namespace AutoAtendimento.Updater
@@ -10,6 +11,7 @@ namespace AutoAtendimento.Updater
         string DiretorioLocal = Application.StartupPath + @"\";
         string newVersion = "";
         int qtdDownload = 0;
+        bool erroDownload = false;
 
         public Principal()
         {
@@ -21,6 +23,11 @@ namespace AutoAtendimento.Updater
             VerificaProcesso();
 
             string lastVersion = GetVersion();
+            if (lastVersion == "")
+            {
+                lblUpdate.Text = "Não foi possível fazer o download";
+                return;
+            }
             DownloadUpdate("AutoAtendimento.exe");
             DownloadUpdate("Restsharp.dll");
             DownloadUpdate("AutoAtendimento.App.dll");
@@ -34,7 +41,7 @@ namespace AutoAtendimento.Updater
         {
             System.Diagnostics.Process[] processes = null;
             processes = System.Diagnostics.Process.GetProcessesByName("AutoAtendimento");
-            while (processes.Length == 1)
+            while (processes.Length > 0)
             {
                 System.Threading.Thread.Sleep(100);
                 processes = System.Diagnostics.Process.GetProcessesByName("AutoAtendimento");
@@ -59,7 +66,8 @@ namespace AutoAtendimento.Updater
             {
                 string url = baseUrl + pastaApp + Arquivo + ".deploy";
                 webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                webClient.DownloadFileAsync(new Uri(url), Arquivo);
+                // Baixa num arquivo temporário, que só substitui o instalado quando o download termina.
+                webClient.DownloadFileAsync(new Uri(url), DiretorioLocal + Arquivo + ".tmp", DiretorioLocal + Arquivo);
             }
             catch (Exception)
             {
@@ -70,10 +78,20 @@ namespace AutoAtendimento.Updater
 
         void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            lblUpdate.Text = "Sua aplicação esta atualizada!";
+            string arquivo = (string)e.UserState;
+            if (e.Error != null)
+            {
+                erroDownload = true;
+            }
+            else
+            {
+                File.Copy(arquivo + ".tmp", arquivo, true);
+            }
+            File.Delete(arquivo + ".tmp");
+            lblUpdate.Text = erroDownload ? "Não foi possível fazer o download" : "Sua aplicação esta atualizada!";
             Application.DoEvents();
             qtdDownload++;
-            if (qtdDownload >= 6)
+            if (qtdDownload >= 6 && !erroDownload)
             {
                 Close();
             }
@@ -93,7 +111,7 @@ namespace AutoAtendimento.Updater
                    RegexOptions.IgnoreCase | RegexOptions.Singleline);
                 foreach (Match match in matchList)
                 {
-                    newVersion = match.ToString().Substring(0, 9);
+                    newVersion = match.ToString().Substring(0, match.ToString().IndexOf("<"));
                     newVersion = newVersion.Replace(@"<", @"");
                     newVersion = newVersion.Replace(@"/", @"");
                     newVersion = newVersion.Replace(@"T", @"");

@@ -111,11 +111,11 @@ namespace AutoAtendimento.Apresentacao.Utils
                                 {
                                     string name = prop.Name;
                                     // JToken.ToString never returns null, and a JSON null gives an
-                                    // empty string.
+                                    // empty string, which the number fields below skip.
                                     string value = prop.Value.ToString();
                                     if (name == "ID_BIOMETRIA")
                                     {
-                                        if (value != null)
+                                        if (value != null && value != "")
                                         {
                                             objBiometrias.ID_BIOMETRIA = Convert.ToInt32(value);
                                         }
@@ -146,7 +146,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                     }
                                     if (name == "ID_ENGINE")
                                     {
-                                        if (value != null)
+                                        if (value != null && value != "")
                                         {
                                             objBiometrias.ID_ENGINE = Convert.ToInt32(value);
                                         }
@@ -154,7 +154,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                     }
                                     if (name == "TAMANHO")
                                     {
-                                        if (value != null)
+                                        if (value != null && value != "")
                                         {
                                             objBiometrias.TAMANHO = Convert.ToInt32(value);
                                         }
@@ -380,7 +380,7 @@ namespace AutoAtendimento.Apresentacao.Utils
         /// The three steps must run in this order: drop deleted templates, replace changed ones,
         /// then append new ones. Each SQL step catches and logs its own errors, so the next step
         /// still runs. The API calls have no try block, and an exception there leaves the method
-        /// before DataAbertura is advanced.
+        /// before DataAbertura is advanced; a failed step or call leaves it where it was.
         /// </summary>
         public void ComplementaTemplatesBiometria(ref List<Biometrias> lstBiometrias, DateTime dtUltimaBiometria, int IdUltimaBiometria = 0)
         {
@@ -388,6 +388,7 @@ namespace AutoAtendimento.Apresentacao.Utils
             Stopwatch watch1 = Stopwatch.StartNew();
             int IdBiometriaAtual = 0;
             bool temp = false;
+            bool falhaSincronizacao = false;
             DataClasses1DataContext dc = new DataClasses1DataContext();
             //Verifica as itens excluídos
 
@@ -395,9 +396,9 @@ namespace AutoAtendimento.Apresentacao.Utils
             {
                 if (lstBiometrias.Count > 0)
                 {
-                    // The last entry is taken as the highest loaded ID, so this relies on the list
-                    // being in ascending ID order. A non-zero IdUltimaBiometria bypasses this.
-                    IdBiometriaAtual = lstBiometrias[lstBiometrias.Count - 1].ID_BIOMETRIA;
+                    // The highest loaded ID, wherever it stands in the list. A non-zero
+                    // IdUltimaBiometria bypasses this.
+                    IdBiometriaAtual = lstBiometrias.Max(p => p.ID_BIOMETRIA);
                     temp = true;
                 }
                 else if (lstBiometrias.Count == 0)
@@ -435,15 +436,19 @@ namespace AutoAtendimento.Apresentacao.Utils
                             }
                         }
                     }
+                    else
+                    {
+                        falhaSincronizacao = true;
+                    }
                 }
                 else
                 {
                     try
                     {
-                        // The SQL path checks only the single row whose ID equals IdBiometriaAtual
-                        // and that has FL_EXCLUIDO = 1. It adds the branch filter only when
-                        // frmPai.Dratetro is set.
-                        string commanddel = "SELECT ID_BIOMETRIA, BIOMETRIA, TEMP1, TEMP2, BIOMETRIASELF, TIPO_TEMPLATE, TAMANHO, FL_EXCLUIDO, DATA_ALTERACAO FROM DBO.BIOMETRIAS WITH (NOLOCK) WHERE FL_EXCLUIDO = 1 AND ID_BIOMETRIA = " + IdBiometriaAtual.ToString();
+                        // The SQL path takes the rows with FL_EXCLUIDO = 1 changed since
+                        // frmPai.DataAbertura, up to IdBiometriaAtual. It adds the branch filter only
+                        // when frmPai.Dratetro is set.
+                        string commanddel = "SELECT ID_BIOMETRIA, BIOMETRIA, TEMP1, TEMP2, BIOMETRIASELF, TIPO_TEMPLATE, TAMANHO, FL_EXCLUIDO, DATA_ALTERACAO FROM DBO.BIOMETRIAS WITH (NOLOCK) WHERE FL_EXCLUIDO = 1 AND DATA_ALTERACAO > @DataAbertura AND ID_BIOMETRIA <= " + IdBiometriaAtual.ToString();
 
                         if (frmPai.Dratetro) { commanddel += " AND ID_FILIAL = " + IdFilial.ToString(); }
 
@@ -451,15 +456,15 @@ namespace AutoAtendimento.Apresentacao.Utils
                         conndel.Open();
                         SqlCommand cmddel = new SqlCommand(commanddel, conndel);
                         cmddel.CommandType = System.Data.CommandType.Text;
+                        cmddel.Parameters.AddWithValue("@DataAbertura", frmPai.DataAbertura ?? "");
                         SqlDataReader dataReaderdel = cmddel.ExecuteReader();
                         frmPai.GravarLog("Verifica Biometria Deletada");
                         while (dataReaderdel.Read())
                         {
                             if ((int)dataReaderdel["ID_BIOMETRIA"] <= IdBiometriaAtual)
                             {
-                                // Throws InvalidOperationException when that ID is no longer in
-                                // the list; the catch below logs it and the step ends.
-                                Biometrias bio = lstBiometrias.First(p => p.ID_BIOMETRIA == (int)dataReaderdel["ID_BIOMETRIA"]);
+                                // An ID that is not in the list has nothing to remove.
+                                Biometrias bio = lstBiometrias.FirstOrDefault(p => p.ID_BIOMETRIA == (int)dataReaderdel["ID_BIOMETRIA"]) ?? new Biometrias();
                                 if (dataReaderdel["BIOMETRIA"] != DBNull.Value)
                                 {
                                     bio.BIOMETRIA = (byte[])dataReaderdel["BIOMETRIA"];
@@ -510,6 +515,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                     }
                     catch (Exception ex)
                     {
+                        falhaSincronizacao = true;
                         frmPai.GravarLog("Erro delete biometrias " + ex.Message);
                     }
                 }
@@ -541,6 +547,10 @@ namespace AutoAtendimento.Apresentacao.Utils
                             }
                         }
                     }
+                    else
+                    {
+                        falhaSincronizacao = true;
+                    }
                 }
                 else
                 {
@@ -562,9 +572,8 @@ namespace AutoAtendimento.Apresentacao.Utils
                         {
                             if ((int)dataReaderrel["ID_BIOMETRIA"] <= IdBiometriaAtual)
                             {
-                                // Throws InvalidOperationException when the ID is not in the list,
-                                // which ends this step through the catch below.
-                                Biometrias bio = lstBiometrias.First(p => p.ID_BIOMETRIA == (int)dataReaderrel["ID_BIOMETRIA"]);
+                                // An ID that is not in the list is added below.
+                                Biometrias bio = lstBiometrias.FirstOrDefault(p => p.ID_BIOMETRIA == (int)dataReaderrel["ID_BIOMETRIA"]) ?? new Biometrias { ID_BIOMETRIA = (int)dataReaderrel["ID_BIOMETRIA"] };
                                 if (dataReaderrel["BIOMETRIA"] != DBNull.Value)
                                 {
                                     bio.BIOMETRIA = (byte[])dataReaderrel["BIOMETRIA"];
@@ -602,9 +611,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                     }
                                 }
                                 // The entry is updated in place, then Remove and Add move it to
-                                // the end of the list. After that the last entry need not hold the
-                                // highest ID, which matters when the next call passes
-                                // IdUltimaBiometria = 0.
+                                // the end of the list.
                                 lstBiometrias.Remove(bio);
                                 lstBiometrias.Add(bio);
                             }
@@ -620,6 +627,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                     }
                     catch (Exception ex)
                     {
+                        falhaSincronizacao = true;
                         frmPai.GravarLog("Erro reload biometrias " + ex.Message);
                     }
                 }
@@ -649,9 +657,8 @@ namespace AutoAtendimento.Apresentacao.Utils
                             // takes this branch.
                             if ((int)dataReader["ID_BIOMETRIA"] <= IdBiometriaAtual)
                             {
-                                // If the delete step already dropped that ID, First throws and the
-                                // catch below ends the step, so rows not yet read are not appended
-                                // in this call.
+                                // With IdUltimaBiometria 0 that ID is the highest in the list, so
+                                // First finds it.
                                 Biometrias bio = lstBiometrias.First(p => p.ID_BIOMETRIA == (int)dataReader["ID_BIOMETRIA"]);
                                 if (dataReader["BIOMETRIA"] != DBNull.Value)
                                 {
@@ -728,15 +735,18 @@ namespace AutoAtendimento.Apresentacao.Utils
                     }
                     catch (Exception ex)
                     {
+                        falhaSincronizacao = true;
                         frmPai.GravarLog("Erro novas biometrias " + ex.Message);
                     }
                 }
             }
-            // The mark is advanced to this machine's local time even when a SQL step above logged
-            // an error, so the next call only asks for changes after this moment. The yyyy-MM-dd
-            // HH:mm:ss string is what goes out as @DataAbertura to SQL Server and as DataAbertura
-            // to the API.
-            frmPai.DataAbertura = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            // The mark is advanced to this machine's local time only when no step above failed, so
+            // a failed step asks again for the same changes next time. The yyyy-MM-dd HH:mm:ss
+            // string is what goes out as @DataAbertura to SQL Server and as DataAbertura to the API.
+            if (!falhaSincronizacao)
+            {
+                frmPai.DataAbertura = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            }
             watch1.Stop();
             Int64 elapsedMs1 = watch1.ElapsedMilliseconds;
             frmPai.GravarLog("Verifica Biometria Novas - " + elapsedMs1.ToString() + " ms");
@@ -1197,7 +1207,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                 IRestResponse<List<CarregaSerie>> response = client.Execute<List<CarregaSerie>>(request);
                 if (response != null)
                 {
-                    if (response.Content != "[]")
+                    if (response.Content != "[]" && response.Content != "")
                     {
                         // Json.NET's DataTable converter needs a JSON array of flat objects.
                         DtRetorno = (DataTable)JsonConvert.DeserializeObject(response.Content, (typeof(DataTable)));
@@ -1228,10 +1238,9 @@ namespace AutoAtendimento.Apresentacao.Utils
                 IRestResponse<int> response = client.Execute<int>(request);
                 if (response != null)
                 {
-                    if (response.Data != null)
+                    if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
-                        // Data is an int, so it is never null here. When the call fails or the
-                        // body is not a number, Data is 0 and 0 is returned, not 1.
+                        // A failed call falls back to 1. A body that is not a number gives 0.
                         return response.Data;
                     }
                     else return 1;
@@ -1264,7 +1273,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                 IRestResponse<List<DadosSerie>> response = client.Execute<List<DadosSerie>>(request);
                 if (response != null)
                 {
-                    if (response.Content != "[]")
+                    if (response.Content != "[]" && response.Data != null)
                     {
                         // The columns follow the public properties of DadosSerie through
                         // ToDataTable, not the JSON field names.
@@ -1375,25 +1384,28 @@ namespace AutoAtendimento.Apresentacao.Utils
                     DataClasses1DataContext dc = new DataClasses1DataContext();
                     string strCmdS1 = null;
                     strCmdS1 = "EXEC CONTROLE_ACESSO_FACIAL_DIF " + EngineFacial.ToString() + ", " + IdFilial.ToString() + ", @DataAbertura";
-                    SqlConnection conn = new SqlConnection(dc.Connection.ConnectionString);
-                    conn.Open();
-                    SqlCommand cmdS1 = new SqlCommand(strCmdS1, conn);
-                    cmdS1.CommandType = System.Data.CommandType.Text;
-                    cmdS1.Parameters.AddWithValue("@DataAbertura", DataAbertura ?? "");
-                    SqlDataReader dataReaderS1 = cmdS1.ExecuteReader();
-                    // On the SQL path the sync mark moves as soon as the query runs, even when the
-                    // query returns no rows.
-                    frmPai.DataAbertura = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    while (dataReaderS1.Read())
+                    // Disposing the connection closes the reader too, on every way out.
+                    using (SqlConnection conn = new SqlConnection(dc.Connection.ConnectionString))
                     {
-                        FaciaisViewModel objFacial = new FaciaisViewModel();
-                        objFacial.ID_FOTO = (int)dataReaderS1["ID_FOTO"];
-                        if (dataReaderS1["FACE_TEMPLATE"] != DBNull.Value)
+                        conn.Open();
+                        SqlCommand cmdS1 = new SqlCommand(strCmdS1, conn);
+                        cmdS1.CommandType = System.Data.CommandType.Text;
+                        cmdS1.Parameters.AddWithValue("@DataAbertura", DataAbertura ?? "");
+                        SqlDataReader dataReaderS1 = cmdS1.ExecuteReader();
+                        // On the SQL path the sync mark moves as soon as the query runs, even when the
+                        // query returns no rows.
+                        frmPai.DataAbertura = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                        while (dataReaderS1.Read())
                         {
-                            objFacial.FACE_TEMPLATE = (byte[])dataReaderS1["FACE_TEMPLATE"];
+                            FaciaisViewModel objFacial = new FaciaisViewModel();
+                            objFacial.ID_FOTO = (int)dataReaderS1["ID_FOTO"];
+                            if (dataReaderS1["FACE_TEMPLATE"] != DBNull.Value)
+                            {
+                                objFacial.FACE_TEMPLATE = (byte[])dataReaderS1["FACE_TEMPLATE"];
+                            }
+                            // Only the first row is returned per call.
+                            return objFacial;
                         }
-                        // Only the first row is returned per call.
-                        return objFacial;
                     }
                 }
                 return null;
