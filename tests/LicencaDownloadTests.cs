@@ -46,6 +46,14 @@ namespace AutoAtendimento.Tests
             return texto;
         }
 
+        /// <summary>The program's folder, without the Data and DLL folders.</summary>
+        private string PastaSemDados()
+        {
+            string pasta = ambiente.PastaPrograma;
+            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            return pasta;
+        }
+
         private void EsperarFechar(Form form)
         {
             for (int i = 0; i < 300 && !form.IsDisposed && form.Visible; i++) Thread.Sleep(100);
@@ -86,8 +94,7 @@ namespace AutoAtendimento.Tests
         [Fact]
         public void Download_facial_baixa_e_extrai_os_arquivos()
         {
-            string pasta = ambiente.PastaPrograma;
-            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            string pasta = PastaSemDados();
             foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
 
             ambiente.Form.BeginInvoke((MethodInvoker)(() => new Download(ambiente.Form, "Facial").ShowDialog()));
@@ -99,8 +106,7 @@ namespace AutoAtendimento.Tests
         [Fact]
         public void Download_facial_com_os_arquivos_ja_baixados_extrai_e_fecha()
         {
-            string pasta = ambiente.PastaPrograma;
-            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            string pasta = PastaSemDados();
             string origem = Path.Combine(ambiente.Arquivos, "downloads.example", "ControleAcesso");
             File.Copy(Path.Combine(origem, "Data.zip"), Path.Combine(pasta, "Data.zip"), true);
             File.Copy(Path.Combine(origem, "Dll.zip"), Path.Combine(pasta, "DLL.zip"), true);
@@ -115,8 +121,7 @@ namespace AutoAtendimento.Tests
         [Fact]
         public void Download_facial_de_zip_corrompido_avisa_e_fecha()
         {
-            string pasta = ambiente.PastaPrograma;
-            foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            string pasta = PastaSemDados();
             foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
             string servido = Path.Combine(ambiente.Arquivos, "downloads.example", "ControleAcesso", "Data.zip");
             byte[] original = File.ReadAllBytes(servido);

@@ -246,7 +246,19 @@ namespace AutoAtendimento.Apresentacao
                 GravarLog("Biometria não encontrada");
                 return false;
             }
-            VOAcessoViewModel acesso = objDAO.ListarDadosAcessoBiometria(bio.ID_BIOMETRIA);
+            if (!PreencherDono(objDAO.ListarDadosAcessoBiometria(bio.ID_BIOMETRIA)))
+            {
+                return false;
+            }
+            GravarLog("Biometria reconhecida: " + bio.ID_BIOMETRIA);
+            return true;
+        }
+
+        /// <summary>
+        /// Guarda o dono reconhecido para a resposta; sem dono, responde false.
+        /// </summary>
+        private bool PreencherDono(VOAcessoViewModel acesso)
+        {
             if (acesso == null)
             {
                 return false;
@@ -255,7 +267,6 @@ namespace AutoAtendimento.Apresentacao
             IDProspectEnvio = acesso.IdProspect;
             IDFuncionarioEnvio = acesso.IdFuncionario;
             Reconheceu = true;
-            GravarLog("Biometria reconhecida: " + bio.ID_BIOMETRIA);
             return true;
         }
 
@@ -315,16 +326,7 @@ namespace AutoAtendimento.Apresentacao
                 {
                     return false;
                 }
-                VOAcessoViewModel acesso = await Task.Run(() => objDAO.ListarDadosAcessoFacial(lIdsFotos[indice].ToString()));
-                if (acesso == null)
-                {
-                    return false;
-                }
-                IDClienteEnvio = acesso.IdCliente;
-                IDProspectEnvio = acesso.IdProspect;
-                IDFuncionarioEnvio = acesso.IdFuncionario;
-                Reconheceu = true;
-                return true;
+                return PreencherDono(await Task.Run(() => objDAO.ListarDadosAcessoFacial(lIdsFotos[indice].ToString())));
             }
             catch (Exception ex)
             {
@@ -399,12 +401,12 @@ namespace AutoAtendimento.Apresentacao
                 DAO objDAOFilial = new DAO(Convert.ToInt32(ID_DALRIRA), Properties.Settings.Default.StringBancoDados, IdFilial, this);
                 int layout = objDAOFilial.RetornarLayoutTreino();
                 DataTable dtDados = objDAOFilial.DadosSerie(IdSerie, layout);
-                DataTable dtTreino = objDAOFilial.TreinoEvoNovo(IdSerie);
                 if (dtDados.Rows.Count == 0)
                 {
                     GravarLog("Série não encontrada: " + IdSerie);
                     return false;
                 }
+                DataTable dtTreino = objDAOFilial.TreinoEvoNovo(IdSerie);
                 List<string> linhas = new List<string>();
                 foreach (DataRow dr in dtDados.Rows)
                 {
