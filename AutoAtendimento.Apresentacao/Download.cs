@@ -11,8 +11,8 @@ namespace AutoAtendimento.Apresentacao
     {
         FrmConfiguracao frmPai;
         private WebClient webClient;
-        private string location = Application.StartupPath + "\\Data.zip";
-        private string location2 = Application.StartupPath + "\\DLL.zip";
+        private string locationData = Application.StartupPath + "\\Data.zip";
+        private string locationDLL = Application.StartupPath + "\\DLL.zip";
         private string locationGriaule = Application.StartupPath + "\\InstaladorGriaule2009.exe";
         private string DirectoryData = Application.StartupPath + "\\Data";
         private string DirectoryDLL = Application.StartupPath + "\\DLL";
@@ -32,7 +32,7 @@ namespace AutoAtendimento.Apresentacao
             if (Tipo == "Facial")
             {
                 Arquivo = "http://downloads.example/ControleAcesso/Data.zip";
-                DownloadArquivo(Arquivo, location);
+                DownloadArquivo(Arquivo, locationData);
             }
             else if (Tipo == "Griaule")
             {
@@ -43,7 +43,7 @@ namespace AutoAtendimento.Apresentacao
         private void DownloadArquivo(string urlAddress, string location)
         {
 
-            if (!File.Exists(location) || !File.Exists(location2) || !File.Exists(locationGriaule))
+            if (!File.Exists(location) || !File.Exists(locationDLL) || !File.Exists(locationGriaule))
             {
                 using (webClient = new WebClient())
                 {
@@ -83,7 +83,7 @@ namespace AutoAtendimento.Apresentacao
         {
             if (Tipo == "Facial")
             {
-                (frmPai as FrmConfiguracao).Esperar(500);
+                frmPai.Esperar(500);
                 lblDownload.Text = "Download completo";
                 lblDownloaded.Text = "Extraindo arquivo, aguarde...";
                 lblPerc.Text = "";
@@ -92,7 +92,7 @@ namespace AutoAtendimento.Apresentacao
             }
             else if (Tipo == "Griaule")
             {
-                (frmPai as FrmConfiguracao).Esperar(500);
+                frmPai.Esperar(500);
                 lblDownload.Text = "Download completo";
                 lblDownloaded.Text = "Executando Instalador da Griaule";
                 lblPerc.Text = "";
@@ -139,14 +139,14 @@ namespace AutoAtendimento.Apresentacao
                         if (!Directory.Exists(DirectoryData))
                         {
 
-                            if (ExtrairArquivo(location))
+                            if (ExtrairArquivo(locationData))
                             {
-                                DownloadArquivo(Arquivo2, location2);
+                                DownloadArquivo(Arquivo2, locationDLL);
                             }
                         }
                         else
                         {
-                            ExtrairArquivo(location2);
+                            ExtrairArquivo(locationDLL);
                             Close();
                         }
                     }
@@ -173,7 +173,7 @@ namespace AutoAtendimento.Apresentacao
             }
 
             lblDownloaded.Text = "Extração Concluída";
-            (frmPai as FrmConfiguracao).Esperar(2000);
+            frmPai.Esperar(2000);
             return true;
         }
     }

@@ -316,7 +316,7 @@ namespace AutoAtendimento.Apresentacao
         /// <summary>
         /// Procura a foto (base64) entre os templates faciais carregados e preenche o dono.
         /// </summary>
-        public async Task<bool> ReconherFacial(string foto)
+        public async Task<bool> ReconhecerFacial(string foto)
         {
             try
             {

@@ -31,14 +31,12 @@ namespace AutoAtendimento.Apresentacao
         {
             for (int count = 0; count < lstExtractor.Count(); count++)
             {
-                int convert = count + 1;
                 string item = lstExtractor[count].ID_LICENCA.ToString() + " - " + lstExtractor[count].LICENCA;
                 cmbLicenca.Items.Add(item);
             }
 
             for (int count = 0; count < lstMatcher.Count(); count++)
             {
-                int convert = count + 1;
                 string item = lstMatcher[count].ID_LICENCA.ToString() + " - " + lstMatcher[count].LICENCA;
                 cmbLicenca2.Items.Add(item);
             }

@@ -39,8 +39,7 @@ namespace AutoAtendimento.Updater
 
         private void VerificaProcesso()
         {
-            System.Diagnostics.Process[] processes = null;
-            processes = System.Diagnostics.Process.GetProcessesByName("AutoAtendimento");
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName("AutoAtendimento");
             while (processes.Length > 0)
             {
                 System.Threading.Thread.Sleep(100);
@@ -60,7 +59,6 @@ namespace AutoAtendimento.Updater
             string namePath = version.Replace(".", "_");
             string pastaApp = @"Application%20Files/AutoAtendimento_" + namePath + "/";
 
-            string path = baseUrl + pastaApp;
             var webClient = new MyWebClient();
             try
             {

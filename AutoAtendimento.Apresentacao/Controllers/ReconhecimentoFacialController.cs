@@ -19,7 +19,7 @@ namespace AutoAtendimento.Apresentacao.Controllers
             string tokenProspect = "";
             string tokenFuncionario = "";
 
-            bool existeFacial = await frmPai.ReconherFacial(foto.foto);
+            bool existeFacial = await frmPai.ReconhecerFacial(foto.foto);
 
             if (existeFacial)
             {

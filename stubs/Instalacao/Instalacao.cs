@@ -1,4 +1,4 @@
-// Stand-in for the setup program's part of the install step (job 11): Mono's installutil gives an
+// Stand-in for the setup program's part of the install step: Mono's installutil gives an
 // installer no usable Context. This example finds the [RunInstaller(true)] classes of the given
 // assembly, fills a fresh InstallContext's Parameters from /Key=Value arguments exactly as given,
 // and calls Install. Use: mono Instalacao.exe /KeyValue=123 /ChkBox1=1 AutoAtendimento.exe
