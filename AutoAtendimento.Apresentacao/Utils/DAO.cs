@@ -43,7 +43,6 @@ namespace AutoAtendimento.Apresentacao.Utils
             this.IdClienteDALRIRA = IdClienteDALRIRA;
             this.ConnectionString = ConnectionString;
             this.IdFilial = IdFilial;
-            IdCatraca = IdCatraca;
             this.frmPai = frmPai;
 
             objRegras = new RegrasLiberacao(IdClienteDALRIRA, ConnectionString, IdFilial, frmPai);
@@ -159,9 +158,9 @@ namespace AutoAtendimento.Apresentacao.Utils
                                             objBiometrias.TAMANHO = Convert.ToInt32(value);
                                         }
                                     }
-                                    // BIOMETRIASELF is read only for engine 5, the same engine
+                                    // BIOMETRIASELF is read only for the Nitgen engine, the same engine
                                     // that selects the _NITGEN procedure on the SQL path.
-                                    if (frmPai.EngineBiometrica == 5)
+                                    if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                                     {
                                         if (name == "BIOMETRIASELF")
                                         {
@@ -182,9 +181,9 @@ namespace AutoAtendimento.Apresentacao.Utils
             else
             {
                 string strCmd = "";
-                // Engine 5 calls the _NITGEN procedure, and the same engine check gates the
+                // The Nitgen engine calls the _NITGEN procedure, and the same engine check gates the
                 // BIOMETRIASELF column below.
-                if (frmPai.EngineBiometrica == 5)
+                if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                 {
                     strCmd = "CONTROLE_ACESSO_BIOMETRIAS_NITGEN";
                 }
@@ -194,88 +193,85 @@ namespace AutoAtendimento.Apresentacao.Utils
                 }
 
                 DataClasses1DataContext dc = new DataClasses1DataContext();
-                SqlConnection conn = null;
-                conn = new SqlConnection(dc.Connection.ConnectionString);
+                SqlConnection conn = new SqlConnection(dc.Connection.ConnectionString);
                 conn.Open();
 
-                SqlCommand cmdFotos = null;
-                cmdFotos = new SqlCommand(strCmd, conn);
-                cmdFotos.CommandType = System.Data.CommandType.StoredProcedure;
+                SqlCommand cmdBiometrias = new SqlCommand(strCmd, conn);
+                cmdBiometrias.CommandType = System.Data.CommandType.StoredProcedure;
                 // The first call, with @FL_TOTAL_REGISTROS = 1, is read only for its count: the
                 // first column of the last row, cast to int and used just for the log line.
-                cmdFotos.Parameters.Add(new SqlParameter("@FL_TOTAL_REGISTROS", 1));
-                cmdFotos.Parameters.Add(new SqlParameter("@ID_CLIENTE_DALRIRA", IdClienteDALRIRA));
+                cmdBiometrias.Parameters.Add(new SqlParameter("@FL_TOTAL_REGISTROS", 1));
+                cmdBiometrias.Parameters.Add(new SqlParameter("@ID_CLIENTE_DALRIRA", IdClienteDALRIRA));
                 // @ID_FILIAL is passed only when the connection string contains DRATETRO. For any
                 // other database the procedure gets the client ID alone.
                 if (conn.ConnectionString.IndexOf("DRATETRO") != -1)
                 {
-                    cmdFotos.Parameters.Add(new SqlParameter("@ID_FILIAL", IdFilial));
+                    cmdBiometrias.Parameters.Add(new SqlParameter("@ID_FILIAL", IdFilial));
                 }
-                SqlDataReader drFotos = cmdFotos.ExecuteReader();
-                while (drFotos.Read())
+                SqlDataReader drBiometrias = cmdBiometrias.ExecuteReader();
+                while (drBiometrias.Read())
                 {
-                    Total = (int)drFotos[0];
+                    Total = (int)drBiometrias[0];
                 }
-                drFotos.Close();
-                drFotos.Dispose();
-                drFotos = null;
-                SqlCommand cmdFotos1 = null;
+                drBiometrias.Close();
+                drBiometrias.Dispose();
+                drBiometrias = null;
                 frmPai.GravarLog("Total de Biometrias: " + Total.ToString());
-                cmdFotos1 = new SqlCommand(strCmd, conn);
-                cmdFotos1.CommandType = System.Data.CommandType.StoredProcedure;
+                SqlCommand cmdBiometrias1 = new SqlCommand(strCmd, conn);
+                cmdBiometrias1.CommandType = System.Data.CommandType.StoredProcedure;
                 if (conn.ConnectionString.IndexOf("DRATETRO") != -1)
                 {
                     // This overload sets the parameter's type but not its value, so
                     // @FL_TOTAL_REGISTROS goes out with no value. Outside DRATETRO the parameter
                     // is left out entirely.
-                    cmdFotos1.Parameters.Add(new SqlParameter("@FL_TOTAL_REGISTROS", System.Data.SqlDbType.BigInt));
-                    cmdFotos1.Parameters.Add(new SqlParameter("@ID_FILIAL", IdFilial));
+                    cmdBiometrias1.Parameters.Add(new SqlParameter("@FL_TOTAL_REGISTROS", System.Data.SqlDbType.BigInt));
+                    cmdBiometrias1.Parameters.Add(new SqlParameter("@ID_FILIAL", IdFilial));
                 }
-                cmdFotos1.Parameters.Add(new SqlParameter("@ID_CLIENTE_DALRIRA", IdClienteDALRIRA));
+                cmdBiometrias1.Parameters.Add(new SqlParameter("@ID_CLIENTE_DALRIRA", IdClienteDALRIRA));
                 // The timeout is in seconds: 9999 s is about 2 h 47 min, against the 30 s default.
-                cmdFotos1.CommandTimeout = 9999;
-                SqlDataReader drFotos1 = cmdFotos1.ExecuteReader();
+                cmdBiometrias1.CommandTimeout = 9999;
+                SqlDataReader drBiometrias1 = cmdBiometrias1.ExecuteReader();
                 int countBio = 0;
                 // DoEvents runs the WinForms message loop on this thread, so UI handlers can fire
                 // while the reader and connection are still open. Any handler that touches
                 // lstBiometrias sees it half filled.
                 Application.DoEvents();
-                while (drFotos1.Read())
+                while (drBiometrias1.Read())
                 {
                     Biometrias objBiometrias = new Biometrias();
                     // Rows that lack an ID, or lack both BIOMETRIA and TEMP1, are skipped, but
                     // countBio still counts them.
-                    if (drFotos1["ID_BIOMETRIA"] != DBNull.Value && (drFotos1["BIOMETRIA"] != DBNull.Value || drFotos1["TEMP1"] != DBNull.Value))
+                    if (drBiometrias1["ID_BIOMETRIA"] != DBNull.Value && (drBiometrias1["BIOMETRIA"] != DBNull.Value || drBiometrias1["TEMP1"] != DBNull.Value))
                     {
-                        objBiometrias.ID_BIOMETRIA = (int)drFotos1["ID_BIOMETRIA"];
-                        if (drFotos1["BIOMETRIA"] != DBNull.Value)
+                        objBiometrias.ID_BIOMETRIA = (int)drBiometrias1["ID_BIOMETRIA"];
+                        if (drBiometrias1["BIOMETRIA"] != DBNull.Value)
                         {
-                            objBiometrias.BIOMETRIA = (byte[])drFotos1["BIOMETRIA"];
+                            objBiometrias.BIOMETRIA = (byte[])drBiometrias1["BIOMETRIA"];
                         }
-                        if (drFotos1["TEMP1"] != DBNull.Value)
+                        if (drBiometrias1["TEMP1"] != DBNull.Value)
                         {
-                            objBiometrias.TEMP1 = (string)drFotos1["TEMP1"];
+                            objBiometrias.TEMP1 = (string)drBiometrias1["TEMP1"];
                         }
-                        if (drFotos1["TEMP2"] != DBNull.Value)
+                        if (drBiometrias1["TEMP2"] != DBNull.Value)
                         {
-                            objBiometrias.TEMP2 = (string)drFotos1["TEMP2"];
+                            objBiometrias.TEMP2 = (string)drBiometrias1["TEMP2"];
                         }
                         // A missing TIPO_TEMPLATE defaults the engine to 1, as in the other
                         // readers.
-                        if (drFotos1["TIPO_TEMPLATE"] != DBNull.Value)
+                        if (drBiometrias1["TIPO_TEMPLATE"] != DBNull.Value)
                         {
-                            objBiometrias.ID_ENGINE = (int)drFotos1["TIPO_TEMPLATE"];
+                            objBiometrias.ID_ENGINE = (int)drBiometrias1["TIPO_TEMPLATE"];
                         }
                         else { objBiometrias.ID_ENGINE = 1; }
-                        if (drFotos1["TAMANHO"] != DBNull.Value)
+                        if (drBiometrias1["TAMANHO"] != DBNull.Value)
                         {
-                            objBiometrias.TAMANHO = (int)drFotos1["TAMANHO"];
+                            objBiometrias.TAMANHO = (int)drBiometrias1["TAMANHO"];
                         }
-                        if (frmPai.EngineBiometrica == 5)
+                        if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                         {
-                            if (drFotos1["BIOMETRIASELF"] != DBNull.Value)
+                            if (drBiometrias1["BIOMETRIASELF"] != DBNull.Value)
                             {
-                                objBiometrias.BIOMETRIASELF = (byte[])drFotos1["BIOMETRIASELF"];
+                                objBiometrias.BIOMETRIASELF = (byte[])drBiometrias1["BIOMETRIASELF"];
                             }
                         }
                         lstBiometrias.Add(objBiometrias);
@@ -283,11 +279,11 @@ namespace AutoAtendimento.Apresentacao.Utils
                     countBio++;
                     Application.DoEvents();
                 }
-                drFotos1.Close();
-                drFotos1.Dispose();
-                drFotos1 = null;
-                cmdFotos1.Dispose();
-                cmdFotos1 = null;
+                drBiometrias1.Close();
+                drBiometrias1.Dispose();
+                drBiometrias1 = null;
+                cmdBiometrias1.Dispose();
+                cmdBiometrias1 = null;
                 conn.Close();
                 conn.Dispose();
                 conn = null;
@@ -354,9 +350,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                 }
                 else
                 {
-                    DataClasses1DataContext dc = new DataClasses1DataContext();
-                    string strCmdS1 = null;
-                    strCmdS1 = "EXEC CONTROLE_ACESSO_FACIAL_DIF 2, " + IdFilial.ToString() + ", @DataInclusao";
+                    string strCmdS1 = "EXEC CONTROLE_ACESSO_FACIAL_DIF 2, " + IdFilial.ToString() + ", @DataInclusao";
                     DataTable dataTableS1 = new DataTable();
                     // Fill opens the connection itself and closes it again afterwards.
                     SqlDataAdapter da = new SqlDataAdapter(strCmdS1, new SqlConnection(ConnectionString));
@@ -371,7 +365,7 @@ namespace AutoAtendimento.Apresentacao.Utils
             }
             catch (Exception ex)
             {
-                frmPai.GravarLog("erro ao verificar nova foto: " + ex.Message.ToString());
+                frmPai.GravarLog("erro ao verificar nova foto: " + ex.Message);
                 return false;
             }
         }
@@ -387,7 +381,7 @@ namespace AutoAtendimento.Apresentacao.Utils
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             Stopwatch watch1 = Stopwatch.StartNew();
             int IdBiometriaAtual = 0;
-            bool temp = false;
+            bool sincronizar = false;
             bool falhaSincronizacao = false;
             DataClasses1DataContext dc = new DataClasses1DataContext();
             //Verifica as itens excluídos
@@ -399,22 +393,22 @@ namespace AutoAtendimento.Apresentacao.Utils
                     // The highest loaded ID, wherever it stands in the list. A non-zero
                     // IdUltimaBiometria bypasses this.
                     IdBiometriaAtual = lstBiometrias.Max(p => p.ID_BIOMETRIA);
-                    temp = true;
+                    sincronizar = true;
                 }
                 else if (lstBiometrias.Count == 0)
                 {
-                    temp = true;
+                    sincronizar = true;
                 }
             }
             else
             {
                 IdBiometriaAtual = IdUltimaBiometria;
-                temp = true;
+                sincronizar = true;
             }
-            // Every branch above sets temp, so the sync also runs on an empty list.
+            // Every branch above sets sincronizar, so the sync also runs on an empty list.
             // IdBiometriaAtual then stays 0 and every changed, non-deleted row with an ID above 0
             // is treated as new.
-            if (temp == true)
+            if (sincronizar)
             {
                 if (frmPai.FL_CONSULTA_API_AUTO_ATENDIMENTO)
                 {
@@ -494,7 +488,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                 {
                                     bio.DATA_ALTERACAO = (DateTime)dataReaderdel["DATA_ALTERACAO"];
                                 }
-                                if (frmPai.EngineBiometrica == 5)
+                                if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                                 {
                                     if (dataReaderdel["BIOMETRIASELF"] != DBNull.Value)
                                     {
@@ -561,9 +555,9 @@ namespace AutoAtendimento.Apresentacao.Utils
                         // ID is not above IdBiometriaAtual are handled; higher IDs are left to the
                         // next step.
                         string commandrel = "SELECT ID_BIOMETRIA, BIOMETRIA, TEMP1, TEMP2, BIOMETRIASELF, TIPO_TEMPLATE, TAMANHO, FL_EXCLUIDO, DATA_ALTERACAO FROM DBO.BIOMETRIAS WITH (NOLOCK) WHERE (FL_EXCLUIDO is null OR FL_EXCLUIDO = 0) AND DATA_ALTERACAO > @DataAbertura AND ID_FILIAL = " + IdFilial.ToString();
-                        SqlConnection conndel = new SqlConnection(dc.Connection.ConnectionString);
-                        conndel.Open();
-                        SqlCommand cmdrel = new SqlCommand(commandrel, conndel);
+                        SqlConnection connrel = new SqlConnection(dc.Connection.ConnectionString);
+                        connrel.Open();
+                        SqlCommand cmdrel = new SqlCommand(commandrel, connrel);
                         cmdrel.CommandType = System.Data.CommandType.Text;
                         cmdrel.Parameters.AddWithValue("@DataAbertura", frmPai.DataAbertura ?? "");
                         SqlDataReader dataReaderrel = cmdrel.ExecuteReader();
@@ -603,7 +597,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                 {
                                     bio.DATA_ALTERACAO = (DateTime)dataReaderrel["DATA_ALTERACAO"];
                                 }
-                                if (frmPai.EngineBiometrica == 5)
+                                if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                                 {
                                     if (dataReaderrel["BIOMETRIASELF"] != DBNull.Value)
                                     {
@@ -619,9 +613,9 @@ namespace AutoAtendimento.Apresentacao.Utils
                         dataReaderrel.Close();
                         dataReaderrel.Dispose();
                         dataReaderrel = null;
-                        conndel.Close();
-                        conndel.Dispose();
-                        conndel = null;
+                        connrel.Close();
+                        connrel.Dispose();
+                        connrel = null;
                         cmdrel.Dispose();
                         cmdrel = null;
                     }
@@ -681,7 +675,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                 {
                                     bio.TAMANHO = (int)dataReader["TAMANHO"];
                                 }
-                                if (frmPai.EngineBiometrica == 5)
+                                if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                                 {
                                     if (dataReader["BIOMETRIASELF"] != DBNull.Value)
                                     {
@@ -714,7 +708,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                                 {
                                     bio.TAMANHO = (int)dataReader["TAMANHO"];
                                 }
-                                if (frmPai.EngineBiometrica == 5)
+                                if (frmPai.EngineBiometrica == (int)Enums.enuTipoBiometria.Nitgen)
                                 {
                                     if (dataReader["BIOMETRIASELF"] != DBNull.Value)
                                     {
@@ -802,8 +796,8 @@ namespace AutoAtendimento.Apresentacao.Utils
                                     {
                                         if (value != null)
                                         {
-                                            byte[] _BIOMETRIA = (byte[])prop.Value;
-                                            lFaces.Add(_BIOMETRIA);
+                                            byte[] _FACE_TEMPLATE = (byte[])prop.Value;
+                                            lFaces.Add(_FACE_TEMPLATE);
                                         }
                                     }
                                 }
@@ -1382,8 +1376,7 @@ namespace AutoAtendimento.Apresentacao.Utils
                 else
                 {
                     DataClasses1DataContext dc = new DataClasses1DataContext();
-                    string strCmdS1 = null;
-                    strCmdS1 = "EXEC CONTROLE_ACESSO_FACIAL_DIF " + EngineFacial.ToString() + ", " + IdFilial.ToString() + ", @DataAbertura";
+                    string strCmdS1 = "EXEC CONTROLE_ACESSO_FACIAL_DIF " + EngineFacial.ToString() + ", " + IdFilial.ToString() + ", @DataAbertura";
                     // Disposing the connection closes the reader too, on every way out.
                     using (SqlConnection conn = new SqlConnection(dc.Connection.ConnectionString))
                     {
@@ -1438,8 +1431,8 @@ namespace AutoAtendimento.Apresentacao.Utils
                         if (response.Content != "[]")
                         {
                             Biometrias objretorno = JsonConvert.DeserializeObject<Biometrias>(response.Content);
-                            bool exites = lstBiometrias.Any(p => p.ID_BIOMETRIA == objretorno.ID_BIOMETRIA);
-                            if (!exites)
+                            bool existe = lstBiometrias.Any(p => p.ID_BIOMETRIA == objretorno.ID_BIOMETRIA);
+                            if (!existe)
                             {
                                 lstBiometrias.Add(objretorno);
                                 frmPai.GravarLog("Biometria adicionada com sucesso");
