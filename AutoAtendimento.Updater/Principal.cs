@@ -29,7 +29,7 @@ namespace AutoAtendimento.Updater
                 return;
             }
             DownloadUpdate("AutoAtendimento.exe");
-            DownloadUpdate("Restsharp.dll");
+            DownloadUpdate("RestSharp.dll");
             DownloadUpdate("AutoAtendimento.App.dll");
             DownloadUpdate("NITGEN.SDK.NBioBSP.dll");
             DownloadUpdate("NBioBSP.dll");

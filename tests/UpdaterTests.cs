@@ -13,7 +13,7 @@ namespace AutoAtendimento.Tests
     public class UpdaterTests
     {
         private readonly Ambiente ambiente;
-        private static readonly string[] Arquivos = { "AutoAtendimento.exe", "Restsharp.dll", "AutoAtendimento.App.dll", "NITGEN.SDK.NBioBSP.dll", "NBioBSP.dll", "NBioBSPCOM.dll" };
+        private static readonly string[] Arquivos = { "AutoAtendimento.exe", "RestSharp.dll", "AutoAtendimento.App.dll", "NITGEN.SDK.NBioBSP.dll", "NBioBSP.dll", "NBioBSPCOM.dll" };
 
         public UpdaterTests(Ambiente ambiente)
         {
