@@ -98,7 +98,7 @@ namespace AutoAtendimento.Apresentacao
                 lblPerc.Text = "";
                 lblSpeed.Text = "";
                 
-                Process process = System.Diagnostics.Process.Start(Application.StartupPath + "\\InstaladorGriaule2009.exe");
+                Process process = System.Diagnostics.Process.Start(locationGriaule);
                 process.WaitForExit();
 
                 if (!Directory.Exists("C:\\ProgramData\\Griaule"))
@@ -160,10 +160,10 @@ namespace AutoAtendimento.Apresentacao
         }
         private bool ExtrairArquivo(string location)
         {
-            var Path = Application.StartupPath + "\\";
+            var pasta = Application.StartupPath + "\\";
             try
             {
-                System.IO.Compression.ZipFile.ExtractToDirectory(location, Path);
+                System.IO.Compression.ZipFile.ExtractToDirectory(location, pasta);
             }
             catch (Exception ex)
             {
