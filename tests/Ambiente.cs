@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using AutoAtendimento.Apresentacao;
+using Dispositivos;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -79,11 +80,8 @@ namespace AutoAtendimento.Tests
 
         private static JObject Facial(int id, string foto, int idCliente)
         {
-            using (SHA256 sha = SHA256.Create())
-            {
-                byte[] template = sha.ComputeHash(Encoding.UTF8.GetBytes("foto " + foto));
-                return new JObject { ["ID_FOTO"] = id, ["FACE_TEMPLATE"] = Convert.ToBase64String(template), ["ID_CLIENTE"] = idCliente, ["DATA_INCLUSAO"] = "2026-01-01 00:00:00" };
-            }
+            byte[] template = MotorFacial.ExtrairTemplate(Encoding.UTF8.GetBytes("foto " + foto));
+            return new JObject { ["ID_FOTO"] = id, ["FACE_TEMPLATE"] = Convert.ToBase64String(template), ["ID_CLIENTE"] = idCliente, ["DATA_INCLUSAO"] = "2026-01-01 00:00:00" };
         }
 
         private static void CopiarPasta(string origem, string destino)

@@ -46,11 +46,12 @@ namespace AutoAtendimento.Tests
             return texto;
         }
 
-        /// <summary>The program's folder, without the Data and DLL folders.</summary>
+        /// <summary>The program's folder, without the Data and DLL folders and their zips.</summary>
         private string PastaSemDados()
         {
             string pasta = ambiente.PastaPrograma;
             foreach (string dir in new[] { "Data", "DLL" }) if (Directory.Exists(Path.Combine(pasta, dir))) Directory.Delete(Path.Combine(pasta, dir), true);
+            foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
             return pasta;
         }
 
@@ -95,7 +96,6 @@ namespace AutoAtendimento.Tests
         public void Download_facial_baixa_e_extrai_os_arquivos()
         {
             string pasta = PastaSemDados();
-            foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
 
             ambiente.Form.BeginInvoke((MethodInvoker)(() => new Download(ambiente.Form, "Facial").ShowDialog()));
             EsperarFechar(Aberto("Download"));
@@ -122,7 +122,6 @@ namespace AutoAtendimento.Tests
         public void Download_facial_de_zip_corrompido_avisa_e_fecha()
         {
             string pasta = PastaSemDados();
-            foreach (string zip in new[] { "Data.zip", "DLL.zip" }) File.Delete(Path.Combine(pasta, zip));
             string servido = Path.Combine(ambiente.Arquivos, "downloads.example", "ControleAcesso", "Data.zip");
             byte[] original = File.ReadAllBytes(servido);
             File.WriteAllText(servido, "isto não é um zip");
